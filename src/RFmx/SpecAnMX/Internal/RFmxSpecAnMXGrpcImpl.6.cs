@@ -6,6 +6,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
     using NationalInstruments;
     using NationalInstruments.RFmx.InstrMX;
     using NationalInstruments.RFmx.InstrMX.Internal;
+    using NationalInstruments.RFmx.InstrGrpc.Internal;
     using NationalInstruments.RFmx.SpecAnGrpc.Internal;
 
     internal sealed partial class RFmxSpecAnMXGrpcImpl : RFmxSpecAnMXSubObject, IRFmxSpecAnMXImpl, IDisposable, IGrpcConnectionObserver

@@ -1,12 +1,10 @@
 using Grpc.Core;
-using NationalInstruments.RFmx.InstrGrpc;
 using NationalInstruments.RFmx.InstrGrpc.Internal;
 using System;
 using System.Security;
 using System.Collections.Generic;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.InstrMX.Internal;
-using NationalInstruments.ReferenceSource;
 using NationalInstruments.Restricted;
 using SpectrumChangeType = NationalInstruments.Restricted.SpectrumChangeType;
 using WaveformChangeType = NationalInstruments.Restricted.WaveformChangeType;

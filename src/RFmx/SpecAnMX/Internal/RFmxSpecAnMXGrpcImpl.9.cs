@@ -2,7 +2,6 @@ using System;
 using System.Security;
 
 using NationalInstruments.Restricted;
-using NationalInstruments.ComponentModel;
 
 using NationalInstruments.RFmx.InstrMX.Internal;
 using NationalInstruments.RFmx.InstrGrpc.Internal;

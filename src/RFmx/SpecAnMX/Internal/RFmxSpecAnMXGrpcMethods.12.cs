@@ -5,7 +5,7 @@ using NationalInstruments.RFmx.InstrMX.Internal;
 using NationalInstruments.Grpc.ElroVel;
 using static NationalInstruments.Grpc.ElroVel.ElroVel;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

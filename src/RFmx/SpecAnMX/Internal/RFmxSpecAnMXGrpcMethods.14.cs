@@ -4,7 +4,7 @@ using NationalInstruments.Grpc.Device;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

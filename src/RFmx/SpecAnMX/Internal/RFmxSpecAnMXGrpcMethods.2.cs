@@ -1,4 +1,4 @@
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     using System;
 

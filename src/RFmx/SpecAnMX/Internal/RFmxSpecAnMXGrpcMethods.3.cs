@@ -3,7 +3,7 @@ using NationalInstruments.Grpc.ElroVel;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using System.Linq;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

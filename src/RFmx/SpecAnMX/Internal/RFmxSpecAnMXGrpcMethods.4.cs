@@ -5,7 +5,7 @@ using NationalInstruments.Grpc;
 using NationalInstruments.Grpc.ElroVel;
 using NationalInstruments.RFmx.InstrMX.Internal;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     /// <summary>
     /// This class encapsulates the methods that wrap the gRPC calls

@@ -5,7 +5,7 @@ using System.Linq;
 using System;
 using elrovel = NationalInstruments.RFmx.SpecAnMX;
 using grpcspec = NationalInstruments.Grpc.ElroVel;
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
   internal static partial class RFmxSpecAnMXGrpcMethods
   {

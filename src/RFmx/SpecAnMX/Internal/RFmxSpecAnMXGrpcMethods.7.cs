@@ -4,7 +4,7 @@ using NationalInstruments.RFmx.InstrMX.Internal;
 using System.Linq;
 using static NationalInstruments.Grpc.ElroVel.ElroVel;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

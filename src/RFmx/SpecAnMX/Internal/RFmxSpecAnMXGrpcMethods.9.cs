@@ -5,7 +5,7 @@ using Grpc.Core;
 using NationalInstruments.Grpc;
 using NationalInstruments.Grpc.ElroVel;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace NationalInstruments.RFmx.SpecAnMX.Internal
+namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
 {
     internal static partial class RFmxSpecAnMXGrpcMethods
     {

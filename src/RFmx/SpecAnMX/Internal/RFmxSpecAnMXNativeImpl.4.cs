@@ -1,5 +1,4 @@
 using NationalInstruments.RFmx.InstrMX.Internal;
-using NationalInstruments.RFmx.SpecAnMX.Restricted;
 using NationalInstruments.Restricted;
 using System;
 using System.Security;

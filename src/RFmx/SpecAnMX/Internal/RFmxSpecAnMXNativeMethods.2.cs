@@ -3,7 +3,6 @@ using System.Security;
 namespace NationalInstruments.RFmx.SpecAnMX.Internal
 {
     [SuppressUnmanagedCodeSecurity]
-    [SecurityCritical]
     internal static partial class RFmxSpecAnMXNativeMethods
     {
         internal static int GetAttributeString(NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out string attrVal)

@@ -7,7 +7,6 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
     using NationalInstruments.RFmx.InstrMX.Internal;
 
     [SuppressUnmanagedCodeSecurity]
-    [SecurityCritical]
     internal static partial class RFmxSpecAnMXNativeMethods
     {
         internal static int ConfigureExternalAttenuation(RFmxInstrMXHandle instrumentHandle, string selectorString, double externalAttenuation)

@@ -53,7 +53,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         {
             RFmxSpecAnMXParameterCheck.ValidateNotNull(selectorString, "selectorString");
             
-            if(obj._signalConfigurationMode == RFmxSpecAnMXSignalConfigurationMode.Default)
+            if(obj._signalConfigurationMode == RFmxSpecAnMXSignalConfigurationMode.Signal)
             {
                 if(selectorString.StartsWith(RFmxSpecAnMXBuildStringUtility.SignalStringPrefix, StringComparison.OrdinalIgnoreCase))
                 throw RFmxSpecAnMXExceptionBuilder.InvalidSelectorStringException("selectorString");
