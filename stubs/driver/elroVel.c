@@ -20,8 +20,7 @@
  *   with no buffer (or size 0) only reports it. Numbers are kept as doubles, complex values
  *   as pairs.
  * - failures are recorded per session and process-wide for GetError (null handle allowed).
- * - StandIn_SetNumeric/StandIn_SetString plant values (e.g. fetch results) for tests.
- * Exports 388 RFmxSpecAn_* functions, 5 RFmxInstr_* session functions and 2 StandIn_* hooks.
+ * Exports 388 RFmxSpecAn_* functions, 5 RFmxInstr_* session functions.
  */
 #include <stdint.h>
 #include <stdio.h>
@@ -272,22 +271,6 @@ EXP int32_t RFmxInstr_CreateDefaultSignalConfiguration(void *h, const char *sign
     (void)personalityId; int st = 0; ses_t *S = begin(h, &st);
     if (S) nadd(&S->sig, &S->nsig, signame(signalName));
     UNLOCK; return st;
-}
-
-/* ---- test hooks: plant a value (name = parameter name, or "#<id>" for an attribute) ---- */
-EXP int32_t StandIn_SetNumeric(void *h, const char *selectorString, const char *name, const double *values, int32_t count, int32_t width) {
-    int st = 0; ses_t *S = begin(h, &st); char *c = NULL;
-    if (S && !(st = check(S, c = canon(selectorString)))) {
-        char *k = vkey(c, name ? name : ""); int w = width == 2 ? 2 : 1, m = values && count > 0 ? count : 0;
-        double *d = malloc(m * w * sizeof(double) + 1); if (m) memcpy(d, values, m * w * sizeof(double));
-        vnum(S, k, d, m, w); free(k);
-    }
-    free(c); UNLOCK; return st;
-}
-EXP int32_t StandIn_SetString(void *h, const char *selectorString, const char *name, const char *value) {
-    int st = 0; ses_t *S = begin(h, &st); char *c = NULL;
-    if (S && !(st = check(S, c = canon(selectorString)))) { char *k = vkey(c, name ? name : ""); vstr(S, k, value); free(k); }
-    free(c); UNLOCK; return st;
 }
 
 /* ---- hand-written RFmxSpecAn_* functions (prototypes generated from the C# declarations) ---- */
