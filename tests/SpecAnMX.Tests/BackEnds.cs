@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using Grpc.Net.Client;
+using Microsoft.AspNetCore.Builder;
 using NationalInstruments.RFmx.InstrMX;
+using ServerStandIn;
 
 namespace SpecAnMX.Tests
 {
@@ -10,18 +13,25 @@ namespace SpecAnMX.Tests
         public const string Local = "local";
         public const string Grpc = "grpc";
 
+        private static readonly Lazy<GrpcChannel> Channel = new Lazy<GrpcChannel>(() =>
+        {
+            WebApplication server = StandInServer.Start("http://127.0.0.1:0");
+            return GrpcChannel.ForAddress(StandInServer.GetAddress(server));
+        });
+
         public static IEnumerable<object[]> All
         {
             get
             {
                 yield return new object[] { Local };
+                yield return new object[] { Grpc };
             }
         }
 
         public static RFmxInstrMX Open(string backEnd)
         {
-            string resourceName = "Analyzer-" + Guid.NewGuid().ToString("N");
-            return new RFmxInstrMX(resourceName, "");
+            string name = "Analyzer-" + Guid.NewGuid().ToString("N");
+            return backEnd == Grpc ? new RFmxInstrMX(Channel.Value, name, name, "") : new RFmxInstrMX(name, "");
         }
     }
 }
