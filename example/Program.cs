@@ -28,10 +28,9 @@ internal static class Program
             Console.WriteLine($"Carrier: absolute power {absolutePower} dBm, relative power {totalRelativePower} dB, offset {carrierOffset} Hz, integration bandwidth {integrationBandwidth} Hz");
             double[] lowerRelative = null, upperRelative = null, lowerAbsolute = null, upperAbsolute = null;
             specAn.Acp.Results.FetchOffsetMeasurementArray("", 10.0, ref lowerRelative, ref upperRelative, ref lowerAbsolute, ref upperAbsolute);
+            Console.WriteLine($"Offsets measured: {lowerRelative.Length}");
             for (int i = 0; i < lowerRelative.Length; i++)
                 Console.WriteLine($"Offset {i}: lower {lowerRelative[i]} dB / {lowerAbsolute[i]} dBm, upper {upperRelative[i]} dB / {upperAbsolute[i]} dBm");
-            specAn.Acp.Configuration.GetOffsetFrequency("offset1", out double offsetFrequency);
-            Console.WriteLine($"Offset 1 frequency: {offsetFrequency} Hz");
         }
         return 0;
     }
