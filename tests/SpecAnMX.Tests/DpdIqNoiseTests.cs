@@ -91,7 +91,9 @@ namespace SpecAnMX.Tests
                 ComplexWaveform<ComplexSingle> predistorted = null, older = null;
                 Assert.Equal(0, specAn.Dpd.ApplyDpd.ApplyDigitalPredistortion("", Waveform(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout,
                     ref predistorted, out double papr, out double powerOffset));
+#pragma warning disable CS0618
                 specAn.Dpd.ApplyDpd.ApplyDpd("", Waveform(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout, ref older, out double appliedHeadroom);
+#pragma warning restore CS0618
                 ComplexSingle[] fetched = null;
                 specAn.Dpd.Results.FetchDpdPolynomial("", Timeout, ref fetched);
 
