@@ -16,10 +16,6 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
     /// <summary>The driver's session handle.</summary>
     public sealed class RFmxInstrMXHandle : SafeHandle
     {
-        public RFmxInstrMXHandle() : base(IntPtr.Zero, true)
-        {
-        }
-
         internal RFmxInstrMXHandle(IntPtr handle) : base(IntPtr.Zero, false)
         {
             SetHandle(handle);
@@ -27,9 +23,10 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
 
         public override bool IsInvalid { get { return handle == IntPtr.Zero; } }
 
+        /// <summary>Not owned: the session closes the driver's handle (RFmxInstrMX.Close).</summary>
         protected override bool ReleaseHandle()
         {
-            return RFmxInstrMXNativeImpl.RFmxInstr_Close(handle, 0) >= 0;
+            return true;
         }
     }
 
@@ -90,7 +87,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         private static extern int RFmxInstr_Initialize(string resourceName, string optionString, out IntPtr handle, out int isNewSession);
 
         [DllImport(NativeDllName)]
-        internal static extern int RFmxInstr_Close(IntPtr handle, int forceDestroy);
+        private static extern int RFmxInstr_Close(IntPtr handle, int forceDestroy);
 
         [DllImport(NativeDllName)]
         private static extern int RFmxInstr_CheckIfSignalExists(RFmxInstrMXHandle handle, string signalName, out int exists, out int personality);
