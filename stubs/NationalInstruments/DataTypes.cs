@@ -56,7 +56,7 @@ namespace NationalInstruments
     }
 
     /// <summary>Samples held by a waveform or spectrum, filled by the library through its service interface.</summary>
-    public abstract class SampleStore<TData>
+    public abstract class SampleStore<TData> : IServiceProvider
     {
         private TData[] _data;
         private int _count;
@@ -98,6 +98,11 @@ namespace NationalInstruments
         {
             LoadData(data);
         }
+
+        object IServiceProvider.GetService(Type serviceType)
+        {
+            return serviceType.IsInstanceOfType(this) ? this : null;
+        }
     }
 
     /// <summary>A waveform whose samples are regularly spaced in time.</summary>
@@ -120,7 +125,7 @@ namespace NationalInstruments
         }
     }
 
-    public class ComplexWaveform<TData> : TimedSampleStore<TData>, IServiceProvider, IComplexWaveformService2<TData>
+    public class ComplexWaveform<TData> : TimedSampleStore<TData>, IComplexWaveformService2<TData>
     {
         public ComplexWaveform(int sampleCount) : base(sampleCount)
         {
@@ -130,32 +135,17 @@ namespace NationalInstruments
         {
             return CopyOfSamples();
         }
-
-        object IServiceProvider.GetService(Type serviceType)
-        {
-            return serviceType.IsInstanceOfType(this) ? this : null;
-        }
     }
 
-    public class AnalogWaveform<TData> : TimedSampleStore<TData>, IServiceProvider, IAnalogWaveformService2<TData>
+    public class AnalogWaveform<TData> : TimedSampleStore<TData>, IAnalogWaveformService2<TData>
     {
         public AnalogWaveform(int sampleCount) : base(sampleCount)
         {
         }
-
-        public TData[] GetRawData()
-        {
-            return CopyOfSamples();
-        }
-
-        object IServiceProvider.GetService(Type serviceType)
-        {
-            return serviceType.IsInstanceOfType(this) ? this : null;
-        }
     }
 
     /// <summary>A spectrum: samples at a start frequency and a fixed frequency increment.</summary>
-    public class Spectrum<TData> : SampleStore<TData>, IServiceProvider, ISpectrumService<TData>
+    public class Spectrum<TData> : SampleStore<TData>, ISpectrumService<TData>
     {
         public Spectrum(int sampleCount) : base(sampleCount)
         {
@@ -182,11 +172,6 @@ namespace NationalInstruments
 
         public void OnChanged(int start, int count, SpectrumChangeType changeType)
         {
-        }
-
-        object IServiceProvider.GetService(Type serviceType)
-        {
-            return serviceType.IsInstanceOfType(this) ? this : null;
         }
     }
 }
