@@ -10,22 +10,6 @@ namespace SpecAnMX.Tests
     {
         private const double Timeout = 10.0;
 
-        private static readonly ComplexSingle[] Samples = { new ComplexSingle(1f, 0f), new ComplexSingle(0f, 1f), new ComplexSingle(-1f, 0.5f) };
-
-        private static ComplexWaveform<ComplexSingle> Waveform(double timeOffset, double sampleInterval)
-        {
-            var waveform = new ComplexWaveform<ComplexSingle>(0);
-            waveform.LoadData(Samples);
-            waveform.PrecisionTiming = PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(sampleInterval), new PrecisionTimeSpan(timeOffset));
-            return waveform;
-        }
-
-        private static void AssertTiming<T>(double timeOffset, double sampleInterval, TimedSampleStore<T> waveform)
-        {
-            Assert.Equal(timeOffset, waveform.PrecisionTiming.TimeOffset.TotalSeconds);
-            Assert.Equal(sampleInterval, waveform.PrecisionTiming.SampleInterval.TotalSeconds);
-        }
-
         [Theory]
         [MemberData(nameof(BackEnds.All), MemberType = typeof(BackEnds))]
         public void AmpmReturnsDutCharacteristicsTracesAndReferenceTiming(string backEnd)
@@ -33,7 +17,7 @@ namespace SpecAnMX.Tests
             using (RFmxInstrMX instr = BackEnds.Open(backEnd))
             {
                 RFmxSpecAnMX specAn = instr.GetSpecAnSignalConfiguration();
-                specAn.Ampm.Configuration.ConfigureReferenceWaveform("", Waveform(1e-6, 5e-9),
+                specAn.Ampm.Configuration.ConfigureReferenceWaveform("", Waveforms.Iq(1e-6, 5e-9),
                     RFmxSpecAnMXAmpmReferenceWaveformIdleDurationPresent.False, RFmxSpecAnMXAmpmSignalType.Modulated);
                 specAn.Ampm.Configuration.ConfigureDutAverageInputPower("", -10);
 
@@ -45,7 +29,7 @@ namespace SpecAnMX.Tests
 
                 Assert.Equal(new[] { 0.0, 0.0, 0.0 }, new[] { gain, compression, evm });
                 Assert.All(new[] { referencePowers, measured, curveFit }, Assert.Empty);
-                AssertTiming(1e-6, 5e-9, processedReference);
+                Waveforms.AssertTiming(1e-6, 5e-9, processedReference);
             }
         }
 
@@ -56,7 +40,7 @@ namespace SpecAnMX.Tests
             using (RFmxInstrMX instr = BackEnds.Open(backEnd))
             {
                 RFmxSpecAnMX specAn = instr.GetSpecAnSignalConfiguration();
-                specAn.Dpd.Configuration.ConfigureReferenceWaveform("", Waveform(2e-6, 1e-8),
+                specAn.Dpd.Configuration.ConfigureReferenceWaveform("", Waveforms.Iq(2e-6, 1e-8),
                     RFmxSpecAnMXDpdReferenceWaveformIdleDurationPresent.True, RFmxSpecAnMXDpdSignalType.Modulated);
                 specAn.Dpd.Configuration.ConfigureDpdModel("", RFmxSpecAnMXDpdModel.MemoryPolynomial);
                 specAn.Dpd.Configuration.ConfigurePreviousDpdPolynomial("", new[] { new ComplexSingle(1f, 0f), new ComplexSingle(0.1f, -0.2f) });
@@ -73,7 +57,7 @@ namespace SpecAnMX.Tests
                 Assert.Empty(inputPowers);
                 Assert.Empty(complexGains);
                 Assert.Empty(polynomial);
-                AssertTiming(2e-6, 1e-8, processedReference);
+                Waveforms.AssertTiming(2e-6, 1e-8, processedReference);
             }
         }
 
@@ -89,10 +73,10 @@ namespace SpecAnMX.Tests
                 specAn.Dpd.ApplyDpd.ConfigureUserLookupTable("", new[] { -20f, -10f }, new[] { new ComplexSingle(1f, 0f), new ComplexSingle(0.9f, 0.1f) });
 
                 ComplexWaveform<ComplexSingle> predistorted = null, older = null;
-                Assert.Equal(0, specAn.Dpd.ApplyDpd.ApplyDigitalPredistortion("", Waveform(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout,
+                Assert.Equal(0, specAn.Dpd.ApplyDpd.ApplyDigitalPredistortion("", Waveforms.Iq(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout,
                     ref predistorted, out double papr, out double powerOffset));
 #pragma warning disable CS0618
-                specAn.Dpd.ApplyDpd.ApplyDpd("", Waveform(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout, ref older, out double appliedHeadroom);
+                specAn.Dpd.ApplyDpd.ApplyDpd("", Waveforms.Iq(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.False, Timeout, ref older, out double appliedHeadroom);
 #pragma warning restore CS0618
                 ComplexSingle[] fetched = null;
                 specAn.Dpd.Results.FetchDpdPolynomial("", Timeout, ref fetched);
@@ -114,7 +98,7 @@ namespace SpecAnMX.Tests
                 specAn.Dpd.PreDpd.SetCfrTargetPapr("", 7.5);
 
                 ComplexWaveform<ComplexSingle> conditioned = null;
-                Assert.Equal(0, specAn.Dpd.PreDpd.ApplyPreDpdSignalConditioning("", Waveform(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.True,
+                Assert.Equal(0, specAn.Dpd.PreDpd.ApplyPreDpdSignalConditioning("", Waveforms.Iq(0, 1e-8), RFmxSpecAnMXDpdApplyDpdIdleDurationPresent.True,
                     ref conditioned, out double papr));
                 specAn.Dpd.PreDpd.GetCfrEnabled("", out RFmxSpecAnMXDpdPreDpdCfrEnabled cfrEnabled);
                 specAn.Dpd.PreDpd.GetCfrTargetPapr("", out double targetPapr);
@@ -133,19 +117,19 @@ namespace SpecAnMX.Tests
             using (RFmxInstrMX instr = BackEnds.Open(backEnd))
             {
                 RFmxSpecAnMX specAn = instr.GetSpecAnSignalConfiguration();
-                specAn.Idpd.Configuration.ConfigureReferenceWaveform("", Waveform(0, 1e-8),
+                specAn.Idpd.Configuration.ConfigureReferenceWaveform("", Waveforms.Iq(0, 1e-8),
                     RFmxSpecAnMXIdpdReferenceWaveformIdleDurationPresent.False, RFmxSpecAnMXIdpdSignalType.Modulated);
-                specAn.Idpd.Configuration.ConfigurePredistortedWaveform("", Waveform(4e-6, 2e-8), 3.0);
+                specAn.Idpd.Configuration.ConfigurePredistortedWaveform("", Waveforms.Iq(4e-6, 2e-8), 3.0);
                 ComplexWaveform<ComplexSingle> predistorted = null, coefficients = null;
                 Assert.Equal(0, specAn.Idpd.Results.FetchPredistortedWaveform("", Timeout, ref predistorted, out double papr, out double powerOffset, out double gain));
                 // The coefficients' timing replaces the waveform's x0, dx in the stand-ins, so they come second.
-                specAn.Idpd.Configuration.ConfigureEqualizerCoefficients("", -1e-7, 5e-9, Samples);
+                specAn.Idpd.Configuration.ConfigureEqualizerCoefficients("", -1e-7, 5e-9, Waveforms.Samples);
                 specAn.Idpd.Results.FetchEqualizerCoefficients("", Timeout, ref coefficients);
 
-                AssertTiming(4e-6, 2e-8, predistorted);
+                Waveforms.AssertTiming(4e-6, 2e-8, predistorted);
                 Assert.Equal(new[] { 0.0, 0.0, 0.0 }, new[] { papr, powerOffset, gain });
-                AssertTiming(-1e-7, 5e-9, coefficients);
-                Assert.Equal(Samples, coefficients.GetRawData());
+                Waveforms.AssertTiming(-1e-7, 5e-9, coefficients);
+                Assert.Equal(Waveforms.Samples, coefficients.GetRawData());
             }
         }
 
@@ -227,7 +211,7 @@ namespace SpecAnMX.Tests
                 specAn.Pavt.Configuration.ConfigureNumberOfSegments("", 2);
                 specAn.Pavt.Configuration.ConfigureSegmentStartTimeList("", new[] { 0.0, 1e-3 });
                 specAn.Pavt.Configuration.ConfigureSegmentTypeArray("", new[] { RFmxSpecAnMXPavtSegmentType.PhaseAndAmplitude, RFmxSpecAnMXPavtSegmentType.Amplitude });
-                Assert.Equal(0, specAn.AnalyzeIQ1Waveform("", "", Waveform(6e-6, 1e-8), true, 0));
+                Assert.Equal(0, specAn.AnalyzeIQ1Waveform("", "", Waveforms.Iq(6e-6, 1e-8), true, 0));
 
                 double[] relativePhase = null, relativeAmplitude = null, absolutePhase = null, absoluteAmplitude = null;
                 Assert.Equal(0, specAn.Pavt.Results.FetchPhaseAndAmplitudeArray("", Timeout, ref relativePhase, ref relativeAmplitude, ref absolutePhase, ref absoluteAmplitude));
@@ -235,7 +219,7 @@ namespace SpecAnMX.Tests
                 specAn.Pavt.Results.FetchPhaseTrace("", Timeout, 0, ref phase);
 
                 Assert.All(new[] { relativePhase, relativeAmplitude, absolutePhase, absoluteAmplitude }, Assert.Empty);
-                AssertTiming(6e-6, 1e-8, phase);
+                Waveforms.AssertTiming(6e-6, 1e-8, phase);
                 Assert.Equal(0, phase.SampleCount);
             }
         }
