@@ -404,7 +404,7 @@ namespace ServerStandIn
         {
             var g = _groups[name];
             object v = Get(msg, name);
-            var type = g.Select(p => p.GetValue(msg)).FirstOrDefault(IsSet)?.GetType() ?? g[0].PropertyType;
+            var type = v?.GetType() ?? g[0].PropertyType;
             switch (v)
             {
                 case string s:
