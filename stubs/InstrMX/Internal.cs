@@ -56,8 +56,6 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         /// <summary>The status the driver and the server give for an unknown session handle.</summary>
         private const int InvalidHandleErrorCode = -200220;
 
-        internal static readonly ConcurrentDictionary<string, RFmxInstrMX> OpenSessions = new ConcurrentDictionary<string, RFmxInstrMX>(StringComparer.OrdinalIgnoreCase);
-
         internal static bool IsErrorCodeForInvalidHandle(int status)
         {
             return status == InvalidHandleErrorCode;

@@ -46,7 +46,6 @@ namespace NationalInstruments.RFmx.InstrMX
         private readonly RFmxInstrMXHandle _handle;
         private readonly ChannelBase _channel;
         private readonly GrpcDevice.Session _grpcSession;
-        private readonly string _resourceName;
         private bool _isDisposed;
 
         internal readonly object SignalLock = new object();
@@ -56,21 +55,17 @@ namespace NationalInstruments.RFmx.InstrMX
         /// <summary>Opens a local session on the driver.</summary>
         public RFmxInstrMX(string resourceName, string optionString)
         {
-            _resourceName = resourceName;
             _handle = RFmxInstrMXNativeImpl.Initialize(resourceName, optionString);
             Impl = new RFmxInstrMXNativeImpl(_handle);
-            RFmxInstrMXImpl.OpenSessions[resourceName] = this;
         }
 
         /// <summary>Opens, or attaches to, the named session on the gRPC server behind the channel.</summary>
         public RFmxInstrMX(ChannelBase grpcChannel, string sessionName, string resourceName, string optionString)
         {
-            _resourceName = resourceName;
             _channel = grpcChannel;
             var grpcImpl = new RFmxInstrMXGrpcImpl(grpcChannel);
             _grpcSession = grpcImpl.Initialize(sessionName, resourceName, optionString);
             Impl = grpcImpl;
-            RFmxInstrMXImpl.OpenSessions[resourceName] = this;
         }
 
         public bool IsUsingGrpcSession()
@@ -93,9 +88,10 @@ namespace NationalInstruments.RFmx.InstrMX
             return _grpcSession;
         }
 
+        /// <summary>The stand-in keeps no map of open resources: the driver and the server hand
+        /// back the same session for the same resource or session name themselves.</summary>
         internal void RemoveCurrentResourceFromMap()
         {
-            RFmxInstrMXImpl.OpenSessions.TryRemove(_resourceName, out _);
         }
 
         internal ISignalConfiguration FindSignal(Type signalType, string signalName)
@@ -137,7 +133,6 @@ namespace NationalInstruments.RFmx.InstrMX
                 (signal as IDisposable)?.Dispose();
             foreach (var list in _lists.ToArray())
                 (list as IDisposable)?.Dispose();
-            RemoveCurrentResourceFromMap();
             Impl.Close();
             _isDisposed = true;
         }
