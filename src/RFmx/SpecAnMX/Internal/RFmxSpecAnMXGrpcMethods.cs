@@ -412,8 +412,8 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
                 X0 = x0,
                 Dx = dx,
                 ReferenceWaveform = { ToNIComplexNumberF32(complexWaveformData) },
-                IdleDurationPresent = idleDurationPresent,
-                SignalType = signalType
+                IdleDurationPresentRaw = idleDurationPresent,
+                SignalTypeRaw = signalType
             };
             var response = sessionInfo.GrpcConnection.GetClient<NationalInstruments.Grpc.ElroVel.ElroVel.ElroVelClient>().IDPDCfgReferenceWaveform(request);
             return response.Status;
