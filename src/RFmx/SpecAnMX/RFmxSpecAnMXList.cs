@@ -58,6 +58,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
 			{
 				_defaultSignal.SessionFunctionLock.EnterReadLock();
 				if (ValidateListStepNumber(_listName, stepIndex) >= 0)
+				lock (_stepList)
 				{
 					returnValue = FindStep(_stepNamePrefix + stepIndex);
 					if (returnValue == null)
@@ -87,11 +88,14 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 string __selectorString = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString("", _defaultSignal);
                 Impl.CreateListStep(__selectorString, out stepIndex);
 				
-				returnValue = FindStep(_stepNamePrefix + stepIndex);
-				if (returnValue == null)
+				lock (_stepList)
 				{
-					returnValue = new RFmxSpecAnMX(_instrSession, this, _stepNamePrefix + stepIndex, _listName, _stepNamePrefix + stepIndex);
-					_stepList.Add(returnValue);
+					returnValue = FindStep(_stepNamePrefix + stepIndex);
+					if (returnValue == null)
+					{
+						returnValue = new RFmxSpecAnMX(_instrSession, this, _stepNamePrefix + stepIndex, _listName, _stepNamePrefix + stepIndex);
+						_stepList.Add(returnValue);
+					}
 				}
 			}
 			finally
@@ -113,11 +117,14 @@ namespace NationalInstruments.RFmx.SpecAnMX
 			{
 				_defaultSignal.SessionFunctionLock.EnterReadLock();
 				
-				returnValue = FindStep(_stepAllNamePrefix);
-				if (returnValue == null)
+				lock (_stepList)
 				{
-					returnValue = new RFmxSpecAnMX(_instrSession, this, _stepAllNamePrefix, _listName, _stepAllNamePrefix);
-					_stepList.Add(returnValue);
+					returnValue = FindStep(_stepAllNamePrefix);
+					if (returnValue == null)
+					{
+						returnValue = new RFmxSpecAnMX(_instrSession, this, _stepAllNamePrefix, _listName, _stepAllNamePrefix);
+						_stepList.Add(returnValue);
+					}
 				}
 			}
 			finally
@@ -146,6 +153,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
 				int __stepStartIndex = ValidateListStepNumber(_listName, stepStartIndex);
 				__stepStopIndex = ValidateListStepNumber(_listName, stepStopIndex);
 				if ((__stepStartIndex >= 0) && (__stepStopIndex >= 0))
+				lock (_stepList)
 				{
 					returnValue = FindStep(_stepNamePrefix + stepStartIndex + "-" + stepStopIndex);
 					if (returnValue == null)
