@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Threading;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.SpecAnMX;
 using Xunit;
@@ -50,6 +52,20 @@ namespace SpecAnMX.Tests
                 Assert.Equal(1e9, frequency0);
                 Assert.Equal(2e9, frequency1);
                 Assert.Equal(0, list.Initiate("", ""));
+
+                // Callers on several threads asking for the same steps at once share one step object each.
+                var asked = new RFmxSpecAnMX[16][];
+                using (var start = new Barrier(asked.Length))
+                {
+                    var threads = Enumerable.Range(0, asked.Length).Select(i => new Thread(() =>
+                    {
+                        start.SignalAndWait();
+                        asked[i] = new[] { list.GetListStepAll(), list.GetListStepRange(0, 0), list.GetListStepRange(0, 1), list.GetListStepRange(1, 1) };
+                    })).ToList();
+                    threads.ForEach(t => t.Start());
+                    threads.ForEach(t => t.Join());
+                }
+                Assert.All(asked, steps => Assert.Equal(asked[0], steps));
 
                 Assert.Equal(0, list.DeleteList());
                 Assert.True(list.IsDisposed);
