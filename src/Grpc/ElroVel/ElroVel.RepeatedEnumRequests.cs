@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace NationalInstruments.Grpc.ElroVel {
   // Request messages with a repeated field whose element type is one of the enums already
-  // written by hand in C# (AcpOffset*, SpurRange*, Spur*; ElroVel.11.cs, RFmxSpecAnSessionEnums.cs).
+  // written by hand in C# (AcpOffset*, SpurRange*, Spur*; ElroVelEnums.AcpToChp.cs, ElroVelEnums.SpurToTxp.cs).
   // A .proto cannot declare those enums a second time, so these classes are written out in C#
   // in the style of the other hand-written message classes, with the same field numbering as
   // elrovel_service.proto (instrument = 1, selector_string = 2, then the parameters). Repeated
