@@ -23,9 +23,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      // The cast names the concrete response type; a mismatch with the client method's return type
-      // fails at run time with InvalidCastException rather than at compile time.
-      var response = (IMFetchIntermodMeasurementArrayResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchIntermodMeasurementArray(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchIntermodMeasurementArray(request);
       // Each ref array is replaced by a fresh array built from the response, never filled in
       // place, so a caller's preallocated buffer is discarded and the new length follows the
       // response, not the caller's array.
@@ -55,7 +53,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (IMFetchInterceptPowerArrayResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchInterceptPowerArray(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchInterceptPowerArray(request);
       intermodOrder = response.IntermodOrder.ToArray();
       worstCaseOutputInterceptPower = response.WorstCaseOutputInterceptPower.ToArray();
       lowerOutputInterceptPower = response.LowerOutputInterceptPower.ToArray();
@@ -77,7 +75,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         Timeout = timeout,
         SpectrumIndex = spectrumIndex
       };
-      var response = (IMFetchSpectrumResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchSpectrum(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().IMFetchSpectrum(request);
       // x0 and dx describe the trace's x axis: point i lies at x0 + i * dx, so with x0 = 1000 and
       // dx = 10 the fourth point (i = 3) sits at 1030.
       x0 = response.X0;
@@ -98,7 +96,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (ACPFetchSpectrumResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchSpectrum(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchSpectrum(request);
       x0 = response.X0;
       dx = response.Dx;
       spectrum = response.Spectrum.ToArray();
@@ -119,7 +117,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (ACPFetchOffsetMeasurementArrayResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchOffsetMeasurementArray(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchOffsetMeasurementArray(request);
       lowerRelativePower = response.LowerRelativePower.ToArray();
       upperRelativePower = response.UpperRelativePower.ToArray();
       lowerAbsolutePower = response.LowerAbsolutePower.ToArray();
@@ -142,7 +140,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         Timeout = timeout,
         TraceIndex = traceIndex
       };
-      var response = (ACPFetchAbsolutePowersTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchAbsolutePowersTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchAbsolutePowersTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       absolutePowersTrace = response.AbsolutePowersTrace.ToArray();
@@ -164,7 +162,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         Timeout = timeout,
         TraceIndex = traceIndex
       };
-      var response = (ACPFetchRelativePowersTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchRelativePowersTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().ACPFetchRelativePowersTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       relativePowersTrace = response.RelativePowersTrace.ToArray();
@@ -181,7 +179,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (CHPFetchSpectrumResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CHPFetchSpectrum(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CHPFetchSpectrum(request);
       x0 = response.X0;
       dx = response.Dx;
       spectrum = response.Spectrum.ToArray();
@@ -198,7 +196,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpurFetchRangeAbsoluteLimitTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeAbsoluteLimitTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeAbsoluteLimitTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       absoluteLimit = response.AbsoluteLimit.ToArray();
@@ -215,7 +213,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpurFetchRangeSpectrumTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeSpectrumTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeSpectrumTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       rangeSpectrum = response.RangeSpectrum.ToArray();
@@ -235,7 +233,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpurFetchRangeStatusArrayResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeStatusArray(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchRangeStatusArray(request);
       // The repeated enum field is cast element by element to int, so the caller receives the raw
       // numeric values of the wire enum; renumbering that enum changes what callers see.
       rangeStatus = response.RangeStatus.Cast<int>().ToArray();
@@ -257,7 +255,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpurFetchSpurMeasurementArrayResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchSpurMeasurementArray(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchSpurMeasurementArray(request);
       spurFrequency = response.SpurFrequency.ToArray();
       spurAmplitude = response.SpurAmplitude.ToArray();
       spurAbsoluteLimit = response.SpurAbsoluteLimit.ToArray();
@@ -280,7 +278,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpurFetchAllSpursResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchAllSpurs(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpurFetchAllSpurs(request);
       spurFrequency = response.SpurFrequency.ToArray();
       spurAmplitude = response.SpurAmplitude.ToArray();
       spurMargin = response.SpurMargin.ToArray();
@@ -301,7 +299,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (OBWFetchSpectrumTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().OBWFetchSpectrumTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().OBWFetchSpectrumTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       spectrum = response.Spectrum.ToArray();
@@ -318,7 +316,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (CCDFFetchGaussianProbabilitiesTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CCDFFetchGaussianProbabilitiesTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CCDFFetchGaussianProbabilitiesTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       gaussianProbabilities = response.GaussianProbabilities.ToArray();
@@ -335,7 +333,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (CCDFFetchProbabilitiesTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CCDFFetchProbabilitiesTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().CCDFFetchProbabilitiesTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       probabilities = response.Probabilities.ToArray();
@@ -352,7 +350,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (TXPFetchPowerTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().TXPFetchPowerTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().TXPFetchPowerTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       power = response.Power.ToArray();
@@ -369,7 +367,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpectrumFetchPowerTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumFetchPowerTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumFetchPowerTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       power = response.Power.ToArray();
@@ -386,7 +384,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpectrumFetchSpectrumResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumFetchSpectrum(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumFetchSpectrum(request);
       x0 = response.X0;
       dx = response.Dx;
       spectrum = response.Spectrum.ToArray();
@@ -407,7 +405,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (SpectrumReadResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumRead(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().SpectrumRead(request);
       x0 = response.X0;
       dx = response.Dx;
       spectrum = response.Spectrum.ToArray();
@@ -424,7 +422,7 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
         SelectorString = selectorString,
         Timeout = timeout
       };
-      var response = (HarmFetchHarmonicPowerTraceResponse)sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().HarmFetchHarmonicPowerTrace(request);
+      var response = sessionInfo.GrpcConnection.GetClient<ElroVel.ElroVelClient>().HarmFetchHarmonicPowerTrace(request);
       x0 = response.X0;
       dx = response.Dx;
       power = response.Power.ToArray();
