@@ -277,26 +277,22 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             int applyDpdConfigType;
             this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdConfigurationInput, prependedSelectorString, out applyDpdConfigType);
             double outputSampleRate;
-            if (applyDpdConfigType == 0)
+            if (applyDpdConfigType == (int)RFmxSpecAnMXDpdApplyDpdConfigurationInput.Measurement)
             {
                 int measSampleRateMode;
                 this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRateMode, prependedSelectorString, out measSampleRateMode);
-                if (measSampleRateMode == 1)
+                if (measSampleRateMode == (int)RFmxSpecAnMXDpdMeasurementSampleRateMode.ReferenceWaveform)
                 {
                     outputSampleRate = 1d / dxIn;
                 }
                 else
                 {
-                    double measSampleRate;
-                    this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRate, prependedSelectorString, out measSampleRate);
-                    outputSampleRate = measSampleRate;
+                    this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRate, prependedSelectorString, out outputSampleRate);
                 }
             }
             else
             {
-                double measSampleRate;
-                this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdApplyDpdUserMeasurementSampleRate, prependedSelectorString, out measSampleRate);
-                outputSampleRate = measSampleRate;
+                this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdApplyDpdUserMeasurementSampleRate, prependedSelectorString, out outputSampleRate);
             }
 
             arraySizeOut = Convert.ToInt32(Math.Ceiling(outputSampleRate * totalTime));
@@ -335,26 +331,22 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             int applyDpdConfigType;
             this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdConfigurationInput, prependedSelectorString, out applyDpdConfigType);
             double outputSampleRate;
-            if (applyDpdConfigType == 0)
+            if (applyDpdConfigType == (int)RFmxSpecAnMXDpdApplyDpdConfigurationInput.Measurement)
             {
                 int measSampleRateMode;
                 this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRateMode, prependedSelectorString, out measSampleRateMode);
-                if (measSampleRateMode == 1)
+                if (measSampleRateMode == (int)RFmxSpecAnMXDpdMeasurementSampleRateMode.ReferenceWaveform)
                 {
                     outputSampleRate = 1d / dxIn;
                 }
                 else
                 {
-                    double measSampleRate;
-                    this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRate, prependedSelectorString, out measSampleRate);
-                    outputSampleRate = measSampleRate;
+                    this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRate, prependedSelectorString, out outputSampleRate);
                 }
             }
             else
             {
-                double measSampleRate;
-                this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdApplyDpdUserMeasurementSampleRate, prependedSelectorString, out measSampleRate);
-                outputSampleRate = measSampleRate;
+                this.Session.Properties.GetDouble(RFmxSpecAnMXPropertyId.DpdApplyDpdUserMeasurementSampleRate, prependedSelectorString, out outputSampleRate);
             }
 
             arraySizeOut = Convert.ToInt32(Math.Ceiling(outputSampleRate * totalTime));
