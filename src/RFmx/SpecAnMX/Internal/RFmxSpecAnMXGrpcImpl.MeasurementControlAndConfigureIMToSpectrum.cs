@@ -107,7 +107,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         [SecurityCritical]
         public Int32 AutoLevel(String selectorString, Double bandwidth, Double measurementInterval, out Double referenceLevel)
         {
-            var referenceLevelTemp = (Double) 0.0;
+            var referenceLevelTemp = 0.0;
             var status = TestForError(() =>
             {
                 return RFmxSpecAnMXGrpcMethods.AutoLevel(_grpcSessionInfo, selectorString, bandwidth, measurementInterval, out referenceLevelTemp);
@@ -119,7 +119,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         [SecurityCritical]
         public Int32 CheckMeasurementStatus(String selectorString, out Boolean isDone)
         {
-            var isDoneTemp = (Boolean) false;
+            var isDoneTemp = false;
             var status = TestForError(() =>
             {
                 return RFmxSpecAnMXGrpcMethods.CheckMeasurementStatus(_grpcSessionInfo, selectorString, out isDoneTemp);
@@ -258,7 +258,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 complexWaveformData = iq.GetRawData();
             }
 
-            var averagingDoneTemp = (Boolean) false;
+            var averagingDoneTemp = false;
             var status = TestForError(() =>
             {
                 return RFmxSpecAnMXGrpcMethods.AnalyzeIQ(_grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, out averagingDoneTemp);
@@ -280,7 +280,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 spectrumData = spectrum.GetData();
             }
 
-            var averagingDoneTemp = (Boolean) false;
+            var averagingDoneTemp = false;
             var status = TestForError(() =>
             {
                 return RFmxSpecAnMXGrpcMethods.AnalyzeSpectrum(_grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, out averagingDoneTemp);
