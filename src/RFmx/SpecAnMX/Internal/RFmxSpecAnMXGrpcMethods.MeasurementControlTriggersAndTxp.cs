@@ -221,16 +221,12 @@ namespace NationalInstruments.RFmx.SpecAnGrpc.Internal
             return response.Status;
         }
 
-        /// <summary>
-        /// The selector string is sent as SignalName rather than SelectorString, so the caller
-        /// passes the name of the signal configuration to create, not a selector path.
-        /// </summary>
-        internal static int CreateSignalConfiguration(global::NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString)
+        internal static int CreateSignalConfiguration(global::NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXGrpcSessionInfo sessionInfo, string signalName)
         {
             var request = new global::NationalInstruments.Grpc.ElroVel.CreateSignalConfigurationRequest()
             {
                 Instrument = sessionInfo.Session,
-                SignalName = selectorString,
+                SignalName = signalName,
             };
             var response = sessionInfo.GrpcConnection.GetClient<global::NationalInstruments.Grpc.ElroVel.ElroVel.ElroVelClient>().CreateSignalConfiguration(request);
             return response.Status;
