@@ -101,7 +101,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         {
             if (!ignoreDriverError)
                 return TestForError(() => RFmxSpecAnMXGrpcMethods.DeleteSignalConfiguration(_grpcSessionInfo, Session.SignalConfigurationName));
-            return 0;
+            return Status.Success;
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         {
             if (!ignoreDriverError)
                 return TestForError(() => RFmxSpecAnMXGrpcMethods.DeleteList(_grpcSessionInfo, Session._listName));
-            return 0;
+            return Status.Success;
         }
 
         #endregion

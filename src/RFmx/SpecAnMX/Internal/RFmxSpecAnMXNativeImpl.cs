@@ -77,7 +77,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 return TestForError(status);
             else
             {
-                return 0;
+                return Status.Success;
             }
         }
 
@@ -108,7 +108,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 return TestForError(status);
             else
             {
-                return 0;
+                return Status.Success;
             }
         }
 
