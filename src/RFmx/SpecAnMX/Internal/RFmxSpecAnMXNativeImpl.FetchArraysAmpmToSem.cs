@@ -13,10 +13,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] relativePhaseDataArray = null;
             Int32 relativePhaseDataArraySize = 0;
             Int32 relativePhaseSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePhaseTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref relativePhaseDataArray, relativePhaseDataArraySize, out relativePhaseSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePhaseTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref relativePhaseDataArray, relativePhaseDataArraySize, out relativePhaseSampleCount));
 
             if (error >= 0)
             {
@@ -25,8 +25,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 relativePhaseData.InvalidateData();
                 relativePhaseDataArray = relativePhaseData.RequestBuffer(relativePhaseSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePhaseTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref relativePhaseDataArray, relativePhaseSampleCount, out relativePhaseDataArraySize));
-                relativePhaseData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePhaseTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref relativePhaseDataArray, relativePhaseSampleCount, out relativePhaseDataArraySize));
+                relativePhaseData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 relativePhaseData.OnChanged(0, relativePhase.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -40,10 +40,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] relativePowerDataArray = null;
             Int32 relativePowerDataArraySize = 0;
             Int32 relativePowerSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref relativePowerDataArray, relativePowerDataArraySize, out relativePowerSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePowerTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref relativePowerDataArray, relativePowerDataArraySize, out relativePowerSampleCount));
 
             if (error >= 0)
             {
@@ -52,8 +52,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 relativePowerData.InvalidateData();
                 relativePowerDataArray = relativePowerData.RequestBuffer(relativePowerSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref relativePowerDataArray, relativePowerSampleCount, out relativePowerDataArraySize));
-                relativePowerData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.AmpmFetchRelativePowerTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref relativePowerDataArray, relativePowerSampleCount, out relativePowerDataArraySize));
+                relativePowerData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 relativePowerData.OnChanged(0, relativePower.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -112,10 +112,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             ComplexSingle[] processedMeanAcquiredWaveformDataArray = null;
             Int32 processedMeanAcquiredWaveformDataArraySize = 0;
             Int32 processedMeanAcquiredWaveformSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedMeanAcquiredWaveform(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref processedMeanAcquiredWaveformDataArray, processedMeanAcquiredWaveformDataArraySize, out processedMeanAcquiredWaveformSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedMeanAcquiredWaveform(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref processedMeanAcquiredWaveformDataArray, processedMeanAcquiredWaveformDataArraySize, out processedMeanAcquiredWaveformSampleCount));
 
             if (error >= 0)
             {
@@ -124,8 +124,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 processedMeanAcquiredWaveformData.InvalidateData();
                 processedMeanAcquiredWaveformDataArray = processedMeanAcquiredWaveformData.RequestBuffer(processedMeanAcquiredWaveformSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedMeanAcquiredWaveform(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref processedMeanAcquiredWaveformDataArray, processedMeanAcquiredWaveformSampleCount, out processedMeanAcquiredWaveformDataArraySize));
-                processedMeanAcquiredWaveformData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedMeanAcquiredWaveform(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref processedMeanAcquiredWaveformDataArray, processedMeanAcquiredWaveformSampleCount, out processedMeanAcquiredWaveformDataArraySize));
+                processedMeanAcquiredWaveformData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 processedMeanAcquiredWaveformData.OnChanged(0, processedMeanAcquiredWaveform.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -139,10 +139,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             ComplexSingle[] processedReferenceWaveformDataArray = null;
             Int32 processedReferenceWaveformDataArraySize = 0;
             Int32 processedReferenceWaveformSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedReferenceWaveform(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref processedReferenceWaveformDataArray, processedReferenceWaveformDataArraySize, out processedReferenceWaveformSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedReferenceWaveform(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref processedReferenceWaveformDataArray, processedReferenceWaveformDataArraySize, out processedReferenceWaveformSampleCount));
 
             if (error >= 0)
             {
@@ -151,8 +151,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 processedReferenceWaveformData.InvalidateData();
                 processedReferenceWaveformDataArray = processedReferenceWaveformData.RequestBuffer(processedReferenceWaveformSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedReferenceWaveform(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref processedReferenceWaveformDataArray, processedReferenceWaveformSampleCount, out processedReferenceWaveformDataArraySize));
-                processedReferenceWaveformData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.DpdFetchProcessedReferenceWaveform(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref processedReferenceWaveformDataArray, processedReferenceWaveformSampleCount, out processedReferenceWaveformDataArraySize));
+                processedReferenceWaveformData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 processedReferenceWaveformData.OnChanged(0, processedReferenceWaveform.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -283,10 +283,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] gaussianProbabilitiesDataArray = null;
             Int32 gaussianProbabilitiesDataArraySize = 0;
             Int32 gaussianProbabilitiesSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchGaussianProbabilitiesTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref gaussianProbabilitiesDataArray, gaussianProbabilitiesDataArraySize, out gaussianProbabilitiesSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchGaussianProbabilitiesTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref gaussianProbabilitiesDataArray, gaussianProbabilitiesDataArraySize, out gaussianProbabilitiesSampleCount));
 
             if (error >= 0)
             {
@@ -295,8 +295,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 gaussianProbabilitiesData.InvalidateData();
                 gaussianProbabilitiesDataArray = gaussianProbabilitiesData.RequestBuffer(gaussianProbabilitiesSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchGaussianProbabilitiesTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref gaussianProbabilitiesDataArray, gaussianProbabilitiesSampleCount, out gaussianProbabilitiesDataArraySize));
-                gaussianProbabilitiesData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchGaussianProbabilitiesTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref gaussianProbabilitiesDataArray, gaussianProbabilitiesSampleCount, out gaussianProbabilitiesDataArraySize));
+                gaussianProbabilitiesData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 gaussianProbabilitiesData.OnChanged(0, gaussianProbabilities.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -310,10 +310,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] probabilitiesDataArray = null;
             Int32 probabilitiesDataArraySize = 0;
             Int32 probabilitiesSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchProbabilitiesTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref probabilitiesDataArray, probabilitiesDataArraySize, out probabilitiesSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchProbabilitiesTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref probabilitiesDataArray, probabilitiesDataArraySize, out probabilitiesSampleCount));
 
             if (error >= 0)
             {
@@ -322,8 +322,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 probabilitiesData.InvalidateData();
                 probabilitiesDataArray = probabilitiesData.RequestBuffer(probabilitiesSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchProbabilitiesTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref probabilitiesDataArray, probabilitiesSampleCount, out probabilitiesDataArraySize));
-                probabilitiesData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.CcdfFetchProbabilitiesTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref probabilitiesDataArray, probabilitiesSampleCount, out probabilitiesDataArraySize));
+                probabilitiesData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 probabilitiesData.OnChanged(0, probabilities.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
@@ -365,10 +365,10 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] powerDataArray = null;
             Int32 powerDataArraySize = 0;
             Int32 powerSampleCount = default(Int32);
-            double xIncrement = default(double);
             double xOrigin = default(double);
+            double xIncrement = default(double);
 
-            error = TestForError(RFmxSpecAnMXNativeMethods.HarmFetchHarmonicPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref powerDataArray, powerDataArraySize, out powerSampleCount));
+            error = TestForError(RFmxSpecAnMXNativeMethods.HarmFetchHarmonicPowerTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref powerDataArray, powerDataArraySize, out powerSampleCount));
 
             if (error >= 0)
             {
@@ -377,8 +377,8 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 powerData.InvalidateData();
                 powerDataArray = powerData.RequestBuffer(powerSampleCount).Array;
 
-                error = TestForError(RFmxSpecAnMXNativeMethods.HarmFetchHarmonicPowerTrace(InstrHandle, selectorString, timeout, out xIncrement, out xOrigin, ref powerDataArray, powerSampleCount, out powerDataArraySize));
-                powerData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xOrigin), new PrecisionTimeSpan(xIncrement)));
+                error = TestForError(RFmxSpecAnMXNativeMethods.HarmFetchHarmonicPowerTrace(InstrHandle, selectorString, timeout, out xOrigin, out xIncrement, ref powerDataArray, powerSampleCount, out powerDataArraySize));
+                powerData.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(xIncrement), new PrecisionTimeSpan(xOrigin)));
                 powerData.OnChanged(0, power.SampleCount, Restricted.WaveformChangeType.Values);
             }
 
