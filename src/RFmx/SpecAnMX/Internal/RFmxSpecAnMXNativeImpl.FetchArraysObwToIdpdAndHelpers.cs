@@ -24,17 +24,17 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             float[] spectrum_array0 = null;
             int spectrum_array_size0 = 0;
             int actualArraySize0 = 0;
-            double timeResolution0 = 0.0;
+            double startFrequency0 = 0.0;
             double frequencyIncrement0 = 0.0;
-            error = TestForError(NIRFSA.ObwFetchSpectrumTrace(InstrHandle, selectorString, timeout, out timeResolution0, out frequencyIncrement0, ref spectrum_array0, spectrum_array_size0, out actualArraySize0));
+            error = TestForError(NIRFSA.ObwFetchSpectrumTrace(InstrHandle, selectorString, timeout, out startFrequency0, out frequencyIncrement0, ref spectrum_array0, spectrum_array_size0, out actualArraySize0));
             if (error >= 0)
             {
                 spectrum = spectrum ?? new Spectrum<float>(actualArraySize0);
                 ISpectrumService<float> spectrumService = ((IServiceProvider)spectrum).GetService(typeof(ISpectrumService<float>)) as ISpectrumService<float>;
                 spectrumService.InvalidateData();
                 spectrum_array0 = spectrumService.RequestBuffer(actualArraySize0).Array;
-                error = TestForError(NIRFSA.ObwFetchSpectrumTrace(InstrHandle, selectorString, timeout, out timeResolution0, out frequencyIncrement0, ref spectrum_array0, actualArraySize0, out spectrum_array_size0));
-                spectrumService.SetStartFrequencyNoChangedEvent(timeResolution0);
+                error = TestForError(NIRFSA.ObwFetchSpectrumTrace(InstrHandle, selectorString, timeout, out startFrequency0, out frequencyIncrement0, ref spectrum_array0, actualArraySize0, out spectrum_array_size0));
+                spectrumService.SetStartFrequencyNoChangedEvent(startFrequency0);
                 spectrumService.SetFrequencyIncrementNoChangedEvent(frequencyIncrement0);
                 spectrumService.OnChanged(0, spectrum.SampleCount, SpectrumChangeType.AllChanged);
             }
