@@ -33,9 +33,9 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             if (!cloning && !signalName.Equals(RFmxSpecAnMX.DefaultSignalName))
             {
                 bool signalExists;
-                int numberOfSignals;
-                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out signalExists, out numberOfSignals));
-                if (!signalExists || numberOfSignals != 1)
+                int personality;
+                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out signalExists, out personality));
+                if (!signalExists || personality != (int)RFmxInstrMXSupport.Personality.SpecAnMX)
                 {
                     TestForError(RFmxSpecAnMXNativeMethods.CreateSignalConfiguration(InstrHandle, signalName));
                 }
@@ -43,12 +43,12 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             else if (!cloning && signalName.Equals(RFmxSpecAnMX.DefaultSignalName))
             {
                 bool signalExists;
-                int numberOfSignals;
-                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxSpecAnMX.DefaultSignalNameUserVisible, out signalExists, out numberOfSignals));
-                if (!signalExists || numberOfSignals != 1)
+                int personality;
+                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxSpecAnMX.DefaultSignalNameUserVisible, out signalExists, out personality));
+                if (!signalExists || personality != (int)RFmxInstrMXSupport.Personality.SpecAnMX)
                 {
                     TestForError(instrSession.Impl.CreateDefaultSignalConfiguration(RFmxSpecAnMX.DefaultSignalNameUserVisible,
-                       (int)(Math.Log(1.0, 2.0)) + 1));
+                       (int)Math.Log((int)RFmxInstrMXSupport.Personality.SpecAnMX, 2.0) + 1));
                 }
             }
         }
@@ -255,17 +255,17 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         {
             bool signalExists = false;
             bool isSignalConfigurationPresent;
-            int numberOfSignalConfigurations;
+            int personality;
             //As GetAttribute calls are not supposed to create any signal configuration we have to check if default signal is currently being used.
             if (Session.SignalConfigurationName.Equals(RFmxSpecAnMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
             {
-                InstrSession.Impl.CheckIfSignalExists(RFmxSpecAnMX.DefaultSignalNameUserVisible, out isSignalConfigurationPresent, out numberOfSignalConfigurations);
-                signalExists = isSignalConfigurationPresent && numberOfSignalConfigurations == 1;
+                InstrSession.Impl.CheckIfSignalExists(RFmxSpecAnMX.DefaultSignalNameUserVisible, out isSignalConfigurationPresent, out personality);
+                signalExists = isSignalConfigurationPresent && personality == (int)RFmxInstrMXSupport.Personality.SpecAnMX;
             }
             else
             {
-                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out isSignalConfigurationPresent, out numberOfSignalConfigurations);
-                signalExists = isSignalConfigurationPresent && numberOfSignalConfigurations == 1;
+                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out isSignalConfigurationPresent, out personality);
+                signalExists = isSignalConfigurationPresent && personality == (int)RFmxInstrMXSupport.Personality.SpecAnMX;
             }
             return signalExists;
         }
@@ -274,9 +274,9 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         public bool CheckIfCurrentListExists()
         {
             bool isListPresent;
-            int numberofLists;
-            InstrSession.Impl.CheckIfListExists(Session._listName, out isListPresent, out numberofLists);
-            return isListPresent && numberofLists == 1;
+            int personality;
+            InstrSession.Impl.CheckIfListExists(Session._listName, out isListPresent, out personality);
+            return isListPresent && personality == (int)RFmxInstrMXSupport.Personality.SpecAnMX;
         }
 
         [System.Security.SecurityCritical]
