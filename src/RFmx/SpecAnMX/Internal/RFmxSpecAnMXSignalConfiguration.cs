@@ -1,5 +1,6 @@
 using System;
 using NationalInstruments.RFmx.InstrMX;
+using NationalInstruments.RFmx.InstrMX.Internal;
 
 namespace NationalInstruments.RFmx.SpecAnMX.Internal
 {
@@ -43,7 +44,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                     {
                         if (signalConfiguration.SignalConfigurationName.Equals(RFmxSpecAnMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
                         {
-                            instrSession.Impl.CreateDefaultSignalConfiguration(RFmxSpecAnMX.DefaultSignalNameUserVisible, (int)(Math.Log(1, 2) + 1));
+                            instrSession.Impl.CreateDefaultSignalConfiguration(RFmxSpecAnMX.DefaultSignalNameUserVisible, (int)(Math.Log((int)RFmxInstrMXSupport.Personality.SpecAnMX, 2) + 1));
                         }
                         else
                         {
