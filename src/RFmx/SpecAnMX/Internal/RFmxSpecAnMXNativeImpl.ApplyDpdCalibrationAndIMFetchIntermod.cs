@@ -20,11 +20,11 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             double measurementSampleRate;
             int dpdConfigurationInput;
             Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdConfigurationInput, selectorStringInUse, out dpdConfigurationInput);
-            if (dpdConfigurationInput == 0)
+            if (dpdConfigurationInput == (int)RFmxSpecAnMXDpdApplyDpdConfigurationInput.Measurement)
             {
                 int measurementSampleRateMode;
                 Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdMeasurementSampleRateMode, selectorStringInUse, out measurementSampleRateMode);
-                if (measurementSampleRateMode == 1)
+                if (measurementSampleRateMode == (int)RFmxSpecAnMXDpdMeasurementSampleRateMode.ReferenceWaveform)
                 {
                     measurementSampleRate = 1.0 / waveformInDeltaTime;
                 }
