@@ -10,7 +10,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
             string selectorStringInUse = RFmxSpecAnMXBuildStringUtility.PrependSignalString(Session.SignalConfigurationName, null);
             int waveformInSampleCount = (object)waveformIn != null ? waveformIn.SampleCount : 0;
             int waveformOutSampleCount = 0;
-            NationalInstruments.ComplexSingle[] waveformInData = (object)waveformIn != null ? waveformIn.GetRawData() : (NationalInstruments.ComplexSingle[])null;
+            NationalInstruments.ComplexSingle[] waveformInData = (object)waveformIn != null ? waveformIn.GetRawData() : null;
             double waveformInTimeOffset = (object)waveformIn != null ? ((object)waveformIn.PrecisionTiming != null ? waveformIn.PrecisionTiming.TimeOffset.TotalSeconds : 0.0) : 0.0;
             double waveformInDeltaTime = (object)waveformIn != null ? ((object)waveformIn.PrecisionTiming != null ? waveformIn.PrecisionTiming.SampleInterval.TotalSeconds : 1.0) : 1.0;
             double waveformOutTimeOffset = 0;
