@@ -336,7 +336,7 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
                 resultNames = null;
                 return returnValue;
             }
-            var resultNamesBuilder = new System.Text.StringBuilder((int)actualArraySize);
+            var resultNamesBuilder = new System.Text.StringBuilder(actualArraySize);
             returnValue = RFmxSpecAn_GetAllNamedResultNames(instrumentHandle, selectorString, resultNamesBuilder, actualArraySize, out arraySize, out defaultResultExists);
             resultNames = resultNamesBuilder.ToString();
             return returnValue;
