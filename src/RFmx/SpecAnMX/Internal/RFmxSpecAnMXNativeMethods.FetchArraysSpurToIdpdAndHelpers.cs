@@ -350,9 +350,9 @@ namespace NationalInstruments.RFmx.SpecAnMX.Internal
         internal static int CacheResult(RFmxInstrMXHandle instrumentHandle, string selectorString, out string selectorStringOut)
         {
             selectorStringOut = string.Empty;
-            int returnedArraySize = 512;
-            var selectorStringOutBuilder = new System.Text.StringBuilder(returnedArraySize);
-            int returnValue = RFmxSpecAn_CacheResult(instrumentHandle, selectorString, returnedArraySize, selectorStringOutBuilder);
+            int selectorStringOutSize = 512;
+            var selectorStringOutBuilder = new System.Text.StringBuilder(selectorStringOutSize);
+            int returnValue = RFmxSpecAn_CacheResult(instrumentHandle, selectorString, selectorStringOutSize, selectorStringOutBuilder);
             selectorStringOut = selectorStringOutBuilder.ToString();
             return returnValue;
         }
