@@ -1901,7 +1901,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                int numberOfNonNulls = Internal.RFmxSpecAnMXParameterCheck.ValidateArrayParameterSizesAreEqual(new string[] { "intermodOrder", "lowerIntermodFrequency", "upperIntermodFrequency", "intermodSide", "intermodEnabled" }, intermodOrder, lowerIntermodFrequency, upperIntermodFrequency, intermodSide, intermodEnabled);
+                int arraySize = Internal.RFmxSpecAnMXParameterCheck.ValidateArrayParameterSizesAreEqual(new string[] { "intermodOrder", "lowerIntermodFrequency", "upperIntermodFrequency", "intermodSide", "intermodEnabled" }, intermodOrder, lowerIntermodFrequency, upperIntermodFrequency, intermodSide, intermodEnabled);
                 string selectorStringAsSelectorString = Internal.RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 int[] intermodSideAsInt = null;
                 if (intermodSide != null)
@@ -1913,7 +1913,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 {
                     intermodEnabledAsInt = Array.ConvertAll(intermodEnabled, value => (int)value);
                 }
-                status = Session.Impl.IMConfigureIntermodArray(selectorStringAsSelectorString, intermodOrder, lowerIntermodFrequency, upperIntermodFrequency, intermodSideAsInt, intermodEnabledAsInt, numberOfNonNulls);
+                status = Session.Impl.IMConfigureIntermodArray(selectorStringAsSelectorString, intermodOrder, lowerIntermodFrequency, upperIntermodFrequency, intermodSideAsInt, intermodEnabledAsInt, arraySize);
             }
             finally
             {
