@@ -119,10 +119,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
 				
 				lock (_stepList)
 				{
-					returnValue = FindStep(_stepAllNamePrefix);
+					returnValue = FindStep(_stepAllName);
 					if (returnValue == null)
 					{
-						returnValue = new RFmxSpecAnMX(_instrSession, this, _stepAllNamePrefix, _listName, _stepAllNamePrefix);
+						returnValue = new RFmxSpecAnMX(_instrSession, this, _stepAllName, _listName, _stepAllName);
 						_stepList.Add(returnValue);
 					}
 				}
@@ -145,14 +145,14 @@ namespace NationalInstruments.RFmx.SpecAnMX
         /// </param>
         public RFmxSpecAnMX GetListStepRange(int stepStartIndex, int stepStopIndex)
         {
-			int __stepStopIndex = 0;
+			int __stepStopStatus = 0;
 			RFmxSpecAnMX returnValue = null;
 			try
 			{
 				_defaultSignal.SessionFunctionLock.EnterReadLock();
-				int __stepStartIndex = ValidateListStepNumber(_listName, stepStartIndex);
-				__stepStopIndex = ValidateListStepNumber(_listName, stepStopIndex);
-				if ((__stepStartIndex >= 0) && (__stepStopIndex >= 0))
+				int __stepStartStatus = ValidateListStepNumber(_listName, stepStartIndex);
+				__stepStopStatus = ValidateListStepNumber(_listName, stepStopIndex);
+				if ((__stepStartStatus >= 0) && (__stepStopStatus >= 0))
 				lock (_stepList)
 				{
 					returnValue = FindStep(_stepNamePrefix + stepStartIndex + "-" + stepStopIndex);
@@ -511,6 +511,6 @@ namespace NationalInstruments.RFmx.SpecAnMX
 		}
 		
 		private static string _stepNamePrefix = "step";
-		private static string _stepAllNamePrefix = "step::all";
+		private static string _stepAllName = "step::all";
 	}
 }
