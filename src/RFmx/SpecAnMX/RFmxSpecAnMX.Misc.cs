@@ -363,7 +363,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
 
         private int DeleteSignalConfiguration(bool ignoreDriverError)
         {
-            int status = 0;
+            int status = Status.Success;
             try
             {
                 _sessionFunctionLock.EnterWriteLock();

@@ -461,7 +461,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
 		
 		private int DeleteList(bool ignoreDriverError)
 		{
-			int returnValue = 0;
+			int returnValue = Status.Success;
 			try
 			{
 				_defaultSignal.SessionFunctionLock.EnterWriteLock();
