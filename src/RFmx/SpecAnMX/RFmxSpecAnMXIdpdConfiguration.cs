@@ -179,15 +179,14 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 Session.SessionFunctionLock.EnterReadLock();
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The mode is stored remotely as an integer, so GetInt reads it into the local
-                // @ivalue. The @ prefix is only C# verbatim-identifier syntax, and @ivalue is an
-                // ordinary int. A separate int is needed because GetInt's out parameter is an int
+                // intValue. A separate int is needed because GetInt's out parameter is an int
                 // and cannot fill an enum directly.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEqualizerMode, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEqualizerMode, updatedSelector, out int intValue);
                 // C# casts an int to an enum without checking that the number is defined. A number
                 // with no named RFmxSpecAnMXIdpdEqualizerMode member still comes back as that
                 // number. The cast also runs whether or not result reports success, so a switch on
                 // value needs a default branch.
-                value = (RFmxSpecAnMXIdpdEqualizerMode)@ivalue;
+                value = (RFmxSpecAnMXIdpdEqualizerMode)intValue;
             }
             finally
             {
@@ -368,11 +367,11 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The value is read as an int and then cast, the same two-step path the other enum
                 // getters use, into RFmxSpecAnMXIdpdMeasurementSampleRateMode.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdMeasurementSampleRateMode, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdMeasurementSampleRateMode, updatedSelector, out int intValue);
                 // The cast is unchecked: an unexpected stored number comes back as an unnamed enum
                 // value, not as an error. Callers should compare against the named members and
                 // treat anything else as unknown.
-                value = (RFmxSpecAnMXIdpdMeasurementSampleRateMode)@ivalue;
+                value = (RFmxSpecAnMXIdpdMeasurementSampleRateMode)intValue;
             }
             finally
             {
@@ -547,11 +546,11 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // IdpdSignalType is read as an int, the same choice that
                 // ConfigureReferenceWaveform's signalType argument also carries.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdSignalType, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdSignalType, updatedSelector, out int intValue);
                 // The cast is unchecked, as in the other enum getters. A number outside the named
                 // aggregation kinds is returned as is, and the cast runs whether or not the read
                 // succeeded.
-                value = (RFmxSpecAnMXIdpdSignalType)@ivalue;
+                value = (RFmxSpecAnMXIdpdSignalType)intValue;
             }
             finally
             {
@@ -619,10 +618,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdAutoCarrierDetectionEnabled, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdAutoCarrierDetectionEnabled, updatedSelector, out int intValue);
                 // This is the same unchecked int-to-enum cast as the other enum getters, here into
                 // RFmxSpecAnMXIdpdAutoCarrierDetectionEnabled.
-                value = (RFmxSpecAnMXIdpdAutoCarrierDetectionEnabled)@ivalue;
+                value = (RFmxSpecAnMXIdpdAutoCarrierDetectionEnabled)intValue;
             }
             finally
             {
@@ -826,10 +825,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 // AllTracesEnabled are true Booleans read through GetBool. The two kinds of on/off
                 // option therefore cannot be moved between the Int and Bool calls without also
                 // changing the property's stored type.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdReferenceWaveformIdleDurationPresent, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdReferenceWaveformIdleDurationPresent, updatedSelector, out int intValue);
                 // The cast is unchecked into RFmxSpecAnMXIdpdReferenceWaveformIdleDurationPresent,
                 // and it runs even if GetInt reported a failure.
-                value = (RFmxSpecAnMXIdpdReferenceWaveformIdleDurationPresent)@ivalue;
+                value = (RFmxSpecAnMXIdpdReferenceWaveformIdleDurationPresent)intValue;
             }
             finally
             {
@@ -984,10 +983,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdFrequencyOffsetCorrectionEnabled, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdFrequencyOffsetCorrectionEnabled, updatedSelector, out int intValue);
                 // This is the same unchecked cast as the other enum getters, into
                 // RFmxSpecAnMXIdpdFrequencyOffsetCorrectionEnabled.
-                value = (RFmxSpecAnMXIdpdFrequencyOffsetCorrectionEnabled)@ivalue;
+                value = (RFmxSpecAnMXIdpdFrequencyOffsetCorrectionEnabled)intValue;
             }
             finally
             {
@@ -1051,10 +1050,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // Averaging on or off is an enum property read through GetInt, not a Boolean
                 // through GetBool.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdAveragingEnabled, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdAveragingEnabled, updatedSelector, out int intValue);
                 // The cast is unchecked: any stored number becomes an
                 // RFmxSpecAnMXIdpdAveragingEnabled value, named or not.
-                value = (RFmxSpecAnMXIdpdAveragingEnabled)@ivalue;
+                value = (RFmxSpecAnMXIdpdAveragingEnabled)intValue;
             }
             finally
             {
@@ -1223,10 +1222,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 Session.SessionFunctionLock.EnterReadLock();
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // EVM on or off is an enum property, read as an int like the other enum options.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEvmEnabled, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEvmEnabled, updatedSelector, out int intValue);
                 // The cast is unchecked into RFmxSpecAnMXIdpdEvmEnabled, and it runs regardless of
                 // the returned status.
-                value = (RFmxSpecAnMXIdpdEvmEnabled)@ivalue;
+                value = (RFmxSpecAnMXIdpdEvmEnabled)intValue;
             }
             finally
             {
@@ -1311,10 +1310,10 @@ namespace NationalInstruments.RFmx.SpecAnMX
                 Session.SessionFunctionLock.EnterReadLock();
                 var updatedSelector = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
                 // The unit is read as an int from IdpdEvmUnit.
-                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEvmUnit, updatedSelector, out int @ivalue);
+                result = Session.Properties.GetInt(RFmxSpecAnMXPropertyId.IdpdEvmUnit, updatedSelector, out int intValue);
                 // The cast is unchecked. A stored number outside the percentage and dB members
                 // comes back as an unnamed RFmxSpecAnMXIdpdEvmUnit.
-                value = (RFmxSpecAnMXIdpdEvmUnit)@ivalue;
+                value = (RFmxSpecAnMXIdpdEvmUnit)intValue;
             }
             finally
             {
