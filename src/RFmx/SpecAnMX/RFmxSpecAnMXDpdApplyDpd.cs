@@ -36,9 +36,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdConfigurationInput, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdConfigurationInput)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdConfigurationInput, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdConfigurationInput)rawValue;
                 return error;
             }
             finally
@@ -90,9 +90,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdLookupTableCorrectionType, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdLookupTableCorrectionType)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdLookupTableCorrectionType, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdLookupTableCorrectionType)rawValue;
                 return error;
             }
             finally
@@ -141,9 +141,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdMemoryModelCorrectionType, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdMemoryModelCorrectionType)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdMemoryModelCorrectionType, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdMemoryModelCorrectionType)rawValue;
                 return error;
             }
             finally
@@ -192,9 +192,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdHeadroomMode, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdHeadroomMode)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdHeadroomMode, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdHeadroomMode)rawValue;
                 return error;
             }
             finally
@@ -343,9 +343,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdUserDpdModel, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdUserDpdModel)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdUserDpdModel, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdUserDpdModel)rawValue;
                 return error;
             }
             finally
@@ -439,9 +439,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdUserLookupTableType, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdUserLookupTableType)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdUserLookupTableType, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdUserLookupTableType)rawValue;
                 return error;
             }
             finally
@@ -927,9 +927,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrEnabled, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdCfrEnabled)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrEnabled, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdCfrEnabled)rawValue;
                 return error;
             }
             finally
@@ -978,9 +978,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrMethod, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdCfrMethod)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrMethod, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdCfrMethod)rawValue;
                 return error;
             }
             finally
@@ -1079,9 +1079,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrTargetPaprType, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdCfrTargetPaprType)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrTargetPaprType, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdCfrTargetPaprType)rawValue;
                 return error;
             }
             finally
@@ -1182,9 +1182,9 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
                 string selectorStringOut = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session);
-                int x;
-                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrWindowType, selectorStringOut, out x);
-                value = (RFmxSpecAnMXDpdApplyDpdCfrWindowType)x;
+                int rawValue;
+                int error = this.Session.Properties.GetInt(RFmxSpecAnMXPropertyId.DpdApplyDpdCfrWindowType, selectorStringOut, out rawValue);
+                value = (RFmxSpecAnMXDpdApplyDpdCfrWindowType)rawValue;
                 return error;
             }
             finally
