@@ -65,8 +65,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                int status = Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrEnabled, updatedSelectorString, (int)value);
-                return status;
+                return Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -126,8 +125,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                int status = Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrMethod, updatedSelectorString, (int)value);
-                return status;
+                return Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrMethod, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -301,8 +299,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                int status = Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrWindowType, updatedSelectorString, (int)value);
-                return status;
+                return Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrWindowType, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -533,8 +530,7 @@ namespace NationalInstruments.RFmx.SpecAnMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string updatedSelectorString = RFmxSpecAnMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session);
-                int status = Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrFilterEnabled, updatedSelectorString, (int)value);
-                return status;
+                return Session.Properties.SetInt(RFmxSpecAnMXPropertyId.DpdPreDpdCfrFilterEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
