@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SpecAnMX.Tests
 {
-    /// <summary>Jobs 25-34: AMPM, DPD, IDPD, IQ, NF, phase noise, PAvT and markers, as a caller uses them.</summary>
+    /// <summary>AMPM, DPD, IDPD, IQ, NF, phase noise, PAvT and markers, as a caller uses them.</summary>
     public class DpdIqNoiseTests
     {
         private const double Timeout = 10.0;
