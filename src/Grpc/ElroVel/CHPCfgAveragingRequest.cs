@@ -262,34 +262,34 @@ namespace NationalInstruments.Grpc.ElroVel {
 		[DebuggerNonUserCode]
 		[GeneratedCode("protoc", null)]
 		public override int GetHashCode() {
-			int num = 1;
+			int hash = 1;
 			if (instrument_ != null) {
-				num ^= Instrument.GetHashCode();
+				hash ^= Instrument.GetHashCode();
 			}
 			if (SelectorString.Length != 0) {
-				num ^= SelectorString.GetHashCode();
+				hash ^= SelectorString.GetHashCode();
 			}
 			if (averagingEnabledEnumCase_ == AveragingEnabledEnumOneofCase.AveragingEnabled) {
-				num ^= AveragingEnabled.GetHashCode();
+				hash ^= AveragingEnabled.GetHashCode();
 			}
 			if (averagingEnabledEnumCase_ == AveragingEnabledEnumOneofCase.AveragingEnabledRaw) {
-				num ^= AveragingEnabledRaw.GetHashCode();
+				hash ^= AveragingEnabledRaw.GetHashCode();
 			}
 			if (AveragingCount != 0) {
-				num ^= AveragingCount.GetHashCode();
+				hash ^= AveragingCount.GetHashCode();
 			}
 			if (averagingTypeEnumCase_ == AveragingTypeEnumOneofCase.AveragingType) {
-				num ^= AveragingType.GetHashCode();
+				hash ^= AveragingType.GetHashCode();
 			}
 			if (averagingTypeEnumCase_ == AveragingTypeEnumOneofCase.AveragingTypeRaw) {
-				num ^= AveragingTypeRaw.GetHashCode();
+				hash ^= AveragingTypeRaw.GetHashCode();
 			}
-			num ^= (int)averagingEnabledEnumCase_;
-			num ^= (int)averagingTypeEnumCase_;
+			hash ^= (int)averagingEnabledEnumCase_;
+			hash ^= (int)averagingTypeEnumCase_;
 			if (_unknownFields != null) {
-				num ^= _unknownFields.GetHashCode();
+				hash ^= _unknownFields.GetHashCode();
 			}
-			return num;
+			return hash;
 		}
 
 		[DebuggerNonUserCode]
@@ -337,32 +337,32 @@ namespace NationalInstruments.Grpc.ElroVel {
 		[DebuggerNonUserCode]
 		[GeneratedCode("protoc", null)]
 		public int CalculateSize() {
-			int num = 0;
+			int size = 0;
 			if (instrument_ != null) {
-				num += 1 + CodedOutputStream.ComputeMessageSize(Instrument);
+				size += 1 + CodedOutputStream.ComputeMessageSize(Instrument);
 			}
 			if (SelectorString.Length != 0) {
-				num += 1 + CodedOutputStream.ComputeStringSize(SelectorString);
+				size += 1 + CodedOutputStream.ComputeStringSize(SelectorString);
 			}
 			if (averagingEnabledEnumCase_ == AveragingEnabledEnumOneofCase.AveragingEnabled) {
-				num += 1 + CodedOutputStream.ComputeEnumSize((int)AveragingEnabled);
+				size += 1 + CodedOutputStream.ComputeEnumSize((int)AveragingEnabled);
 			}
 			if (averagingEnabledEnumCase_ == AveragingEnabledEnumOneofCase.AveragingEnabledRaw) {
-				num += 1 + CodedOutputStream.ComputeInt32Size(AveragingEnabledRaw);
+				size += 1 + CodedOutputStream.ComputeInt32Size(AveragingEnabledRaw);
 			}
 			if (AveragingCount != 0) {
-				num += 1 + CodedOutputStream.ComputeInt32Size(AveragingCount);
+				size += 1 + CodedOutputStream.ComputeInt32Size(AveragingCount);
 			}
 			if (averagingTypeEnumCase_ == AveragingTypeEnumOneofCase.AveragingType) {
-				num += 1 + CodedOutputStream.ComputeEnumSize((int)AveragingType);
+				size += 1 + CodedOutputStream.ComputeEnumSize((int)AveragingType);
 			}
 			if (averagingTypeEnumCase_ == AveragingTypeEnumOneofCase.AveragingTypeRaw) {
-				num += 1 + CodedOutputStream.ComputeInt32Size(AveragingTypeRaw);
+				size += 1 + CodedOutputStream.ComputeInt32Size(AveragingTypeRaw);
 			}
 			if (_unknownFields != null) {
-				num += _unknownFields.CalculateSize();
+				size += _unknownFields.CalculateSize();
 			}
-			return num;
+			return size;
 		}
 
 		[DebuggerNonUserCode]
@@ -405,9 +405,9 @@ namespace NationalInstruments.Grpc.ElroVel {
 		[DebuggerNonUserCode]
 		[GeneratedCode("protoc", null)]
 		public void MergeFrom(CodedInputStream input) {
-			uint num;
-			while ((num = input.ReadTag()) != 0) {
-				switch (num) {
+			uint tag;
+			while ((tag = input.ReadTag()) != 0) {
+				switch (tag) {
 				default:
 					_unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
 					break;
