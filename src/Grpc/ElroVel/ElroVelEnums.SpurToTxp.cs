@@ -1,7 +1,7 @@
 #pragma warning disable 0169, 1591, 1587
 #region Designer generated code
 
-using pb = global::Google.Protobuf.Reflection;
+using pbr = global::Google.Protobuf.Reflection;
 namespace NationalInstruments.Grpc.ElroVel {
   #region Enums
 
@@ -10,102 +10,102 @@ namespace NationalInstruments.Grpc.ElroVel {
   /// add new ones with fresh numbers only.
   /// </summary>
   internal enum SpurAveragingType {
-    [pb::OriginalName("SPUR_AVERAGING_TYPE_RMS")] Rms = 0,
-    [pb::OriginalName("SPUR_AVERAGING_TYPE_LOG")] Log = 1,
-    [pb::OriginalName("SPUR_AVERAGING_TYPE_SCALAR")] Scalar = 2,
-    [pb::OriginalName("SPUR_AVERAGING_TYPE_MAXIMUM")] Maximum = 3,
-    [pb::OriginalName("SPUR_AVERAGING_TYPE_MINIMUM")] Minimum = 4
+    [pbr::OriginalName("SPUR_AVERAGING_TYPE_RMS")] Rms = 0,
+    [pbr::OriginalName("SPUR_AVERAGING_TYPE_LOG")] Log = 1,
+    [pbr::OriginalName("SPUR_AVERAGING_TYPE_SCALAR")] Scalar = 2,
+    [pbr::OriginalName("SPUR_AVERAGING_TYPE_MAXIMUM")] Maximum = 3,
+    [pbr::OriginalName("SPUR_AVERAGING_TYPE_MINIMUM")] Minimum = 4
   }
 
   internal enum SpurFftWindow {
-    [pb::OriginalName("SPUR_FFT_WINDOW_NONE")] None = 0,
-    [pb::OriginalName("SPUR_FFT_WINDOW_FLAT_TOP")] FlatTop = 1,
-    [pb::OriginalName("SPUR_FFT_WINDOW_HANNING")] Hanning = 2,
-    [pb::OriginalName("SPUR_FFT_WINDOW_HAMMING")] Hamming = 3,
-    [pb::OriginalName("SPUR_FFT_WINDOW_GAUSSIAN")] Gaussian = 4,
-    [pb::OriginalName("SPUR_FFT_WINDOW_BLACKMAN")] Blackman = 5,
-    [pb::OriginalName("SPUR_FFT_WINDOW_BLACKMAN_HARRIS")] BlackmanHarris = 6,
-    [pb::OriginalName("SPUR_FFT_WINDOW_KAISER_BESSEL")] KaiserBessel = 7
+    [pbr::OriginalName("SPUR_FFT_WINDOW_NONE")] None = 0,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_FLAT_TOP")] FlatTop = 1,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_HANNING")] Hanning = 2,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_HAMMING")] Hamming = 3,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_GAUSSIAN")] Gaussian = 4,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_BLACKMAN")] Blackman = 5,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_BLACKMAN_HARRIS")] BlackmanHarris = 6,
+    [pbr::OriginalName("SPUR_FFT_WINDOW_KAISER_BESSEL")] KaiserBessel = 7
   }
 
   /// <summary>
   /// Fail is 0, so an unset or default status field reads as Fail rather than Pass.
   /// </summary>
   internal enum SpurMeasurementStatus {
-    [pb::OriginalName("SPUR_MEASUREMENT_STATUS_FAIL")] Fail = 0,
-    [pb::OriginalName("SPUR_MEASUREMENT_STATUS_PASS")] Pass = 1
+    [pbr::OriginalName("SPUR_MEASUREMENT_STATUS_FAIL")] Fail = 0,
+    [pbr::OriginalName("SPUR_MEASUREMENT_STATUS_PASS")] Pass = 1
   }
 
   internal enum SpurRangeDetectorType {
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NONE")] None = 0,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_SAMPLE")] Sample = 1,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NORMAL")] Normal = 2,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_PEAK")] Peak = 3,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NEGATIVE_PEAK")] NegativePeak = 4,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_RMS")] AverageRms = 5,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_VOLTAGE")] AverageVoltage = 6,
-    [pb::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_LOG")] AverageLog = 7
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NONE")] None = 0,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_SAMPLE")] Sample = 1,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NORMAL")] Normal = 2,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_PEAK")] Peak = 3,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_NEGATIVE_PEAK")] NegativePeak = 4,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_RMS")] AverageRms = 5,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_VOLTAGE")] AverageVoltage = 6,
+    [pbr::OriginalName("SPUR_RANGE_DETECTOR_TYPE_AVERAGE_LOG")] AverageLog = 7
   }
 
   /// <summary>
   /// Protobuf enums stand in for booleans here; zero is False, so an omitted field means disabled.
   /// </summary>
   internal enum SpurRangeEnabled {
-    [pb::OriginalName("SPUR_RANGE_ENABLED_FALSE")] False = 0,
-    [pb::OriginalName("SPUR_RANGE_ENABLED_TRUE")] True = 1
+    [pbr::OriginalName("SPUR_RANGE_ENABLED_FALSE")] False = 0,
+    [pbr::OriginalName("SPUR_RANGE_ENABLED_TRUE")] True = 1
   }
 
   /// <summary>
   /// Zero is Fail, so a range status missing from a reply decodes as Fail.
   /// </summary>
   internal enum SpurRangeStatus {
-    [pb::OriginalName("SPUR_RANGE_STATUS_FAIL")] Fail = 0,
-    [pb::OriginalName("SPUR_RANGE_STATUS_PASS")] Pass = 1
+    [pbr::OriginalName("SPUR_RANGE_STATUS_FAIL")] Fail = 0,
+    [pbr::OriginalName("SPUR_RANGE_STATUS_PASS")] Pass = 1
   }
 
   internal enum SpurRangeVbwFilterAutoBandwidth {
-    [pb::OriginalName("SPUR_RANGE_VBW_FILTER_AUTO_BANDWIDTH_FALSE")] False = 0,
-    [pb::OriginalName("SPUR_RANGE_VBW_FILTER_AUTO_BANDWIDTH_TRUE")] True = 1
+    [pbr::OriginalName("SPUR_RANGE_VBW_FILTER_AUTO_BANDWIDTH_FALSE")] False = 0,
+    [pbr::OriginalName("SPUR_RANGE_VBW_FILTER_AUTO_BANDWIDTH_TRUE")] True = 1
   }
 
   internal enum SpurRbwAutoBandwidth {
-    [pb::OriginalName("SPUR_RBW_AUTO_BANDWIDTH_FALSE")] False = 0,
-    [pb::OriginalName("SPUR_RBW_AUTO_BANDWIDTH_TRUE")] True = 1
+    [pbr::OriginalName("SPUR_RBW_AUTO_BANDWIDTH_FALSE")] False = 0,
+    [pbr::OriginalName("SPUR_RBW_AUTO_BANDWIDTH_TRUE")] True = 1
   }
 
   /// <summary>
   /// FftBased is the zero value and is what an unset filter type decodes to.
   /// </summary>
   internal enum SpurRbwFilterType {
-    [pb::OriginalName("SPUR_RBW_FILTER_TYPE_FFT_BASED")] FftBased = 0,
-    [pb::OriginalName("SPUR_RBW_FILTER_TYPE_GAUSSIAN")] Gaussian = 1,
-    [pb::OriginalName("SPUR_RBW_FILTER_TYPE_FLAT")] Flat = 2
+    [pbr::OriginalName("SPUR_RBW_FILTER_TYPE_FFT_BASED")] FftBased = 0,
+    [pbr::OriginalName("SPUR_RBW_FILTER_TYPE_GAUSSIAN")] Gaussian = 1,
+    [pbr::OriginalName("SPUR_RBW_FILTER_TYPE_FLAT")] Flat = 2
   }
 
   internal enum SpurSweepTimeAuto {
-    [pb::OriginalName("SPUR_SWEEP_TIME_AUTO_FALSE")] False = 0,
-    [pb::OriginalName("SPUR_SWEEP_TIME_AUTO_TRUE")] True = 1
+    [pbr::OriginalName("SPUR_SWEEP_TIME_AUTO_FALSE")] False = 0,
+    [pbr::OriginalName("SPUR_SWEEP_TIME_AUTO_TRUE")] True = 1
   }
 
   /// <summary>
   /// Manual is zero, so an unset mode decodes as Manual, not Auto.
   /// </summary>
   internal enum TriggerMinimumQuietTimeMode {
-    [pb::OriginalName("TRIGGER_MINIMUM_QUIET_TIME_MODE_MANUAL")] Manual = 0,
-    [pb::OriginalName("TRIGGER_MINIMUM_QUIET_TIME_MODE_AUTO")] Auto = 1
+    [pbr::OriginalName("TRIGGER_MINIMUM_QUIET_TIME_MODE_MANUAL")] Manual = 0,
+    [pbr::OriginalName("TRIGGER_MINIMUM_QUIET_TIME_MODE_AUTO")] Auto = 1
   }
 
   internal enum TxpAveragingEnabled {
-    [pb::OriginalName("TXP_AVERAGING_ENABLED_FALSE")] False = 0,
-    [pb::OriginalName("TXP_AVERAGING_ENABLED_TRUE")] True = 1
+    [pbr::OriginalName("TXP_AVERAGING_ENABLED_FALSE")] False = 0,
+    [pbr::OriginalName("TXP_AVERAGING_ENABLED_TRUE")] True = 1
   }
 
   internal enum TxpAveragingType {
-    [pb::OriginalName("TXP_AVERAGING_TYPE_RMS")] Rms = 0,
-    [pb::OriginalName("TXP_AVERAGING_TYPE_LOG")] Log = 1,
-    [pb::OriginalName("TXP_AVERAGING_TYPE_SCALAR")] Scalar = 2,
-    [pb::OriginalName("TXP_AVERAGING_TYPE_MAXIMUM")] Maximum = 3,
-    [pb::OriginalName("TXP_AVERAGING_TYPE_MINIMUM")] Minimum = 4
+    [pbr::OriginalName("TXP_AVERAGING_TYPE_RMS")] Rms = 0,
+    [pbr::OriginalName("TXP_AVERAGING_TYPE_LOG")] Log = 1,
+    [pbr::OriginalName("TXP_AVERAGING_TYPE_SCALAR")] Scalar = 2,
+    [pbr::OriginalName("TXP_AVERAGING_TYPE_MAXIMUM")] Maximum = 3,
+    [pbr::OriginalName("TXP_AVERAGING_TYPE_MINIMUM")] Minimum = 4
   }
 
   /// <summary>
@@ -113,29 +113,29 @@ namespace NationalInstruments.Grpc.ElroVel {
   /// wire.
   /// </summary>
   internal enum TxpRbwFilterType {
-    [pb::OriginalName("TXP_RBW_FILTER_TYPE_UNSPECIFIED")] Unspecified = 0,
-    [pb::OriginalName("TXP_RBW_FILTER_TYPE_GAUSSIAN")] Gaussian = 1,
-    [pb::OriginalName("TXP_RBW_FILTER_TYPE_FLAT")] Flat = 2,
-    [pb::OriginalName("TXP_RBW_FILTER_TYPE_NONE")] None = 5,
-    [pb::OriginalName("TXP_RBW_FILTER_TYPE_RRC")] Rrc = 6
+    [pbr::OriginalName("TXP_RBW_FILTER_TYPE_UNSPECIFIED")] Unspecified = 0,
+    [pbr::OriginalName("TXP_RBW_FILTER_TYPE_GAUSSIAN")] Gaussian = 1,
+    [pbr::OriginalName("TXP_RBW_FILTER_TYPE_FLAT")] Flat = 2,
+    [pbr::OriginalName("TXP_RBW_FILTER_TYPE_NONE")] None = 5,
+    [pbr::OriginalName("TXP_RBW_FILTER_TYPE_RRC")] Rrc = 6
   }
 
   internal enum TxpThresholdEnabled {
-    [pb::OriginalName("TXP_THRESHOLD_ENABLED_FALSE")] False = 0,
-    [pb::OriginalName("TXP_THRESHOLD_ENABLED_TRUE")] True = 1
+    [pbr::OriginalName("TXP_THRESHOLD_ENABLED_FALSE")] False = 0,
+    [pbr::OriginalName("TXP_THRESHOLD_ENABLED_TRUE")] True = 1
   }
 
   /// <summary>
   /// Relative is zero and is what an unset threshold type decodes to.
   /// </summary>
   internal enum TxpThresholdType {
-    [pb::OriginalName("TXP_THRESHOLD_TYPE_RELATIVE")] Relative = 0,
-    [pb::OriginalName("TXP_THRESHOLD_TYPE_ABSOLUTE")] Absolute = 1
+    [pbr::OriginalName("TXP_THRESHOLD_TYPE_RELATIVE")] Relative = 0,
+    [pbr::OriginalName("TXP_THRESHOLD_TYPE_ABSOLUTE")] Absolute = 1
   }
 
   internal enum TxpVbwFilterAutoBandwidth {
-    [pb::OriginalName("TXP_VBW_FILTER_AUTO_BANDWIDTH_FALSE")] False = 0,
-    [pb::OriginalName("TXP_VBW_FILTER_AUTO_BANDWIDTH_TRUE")] True = 1
+    [pbr::OriginalName("TXP_VBW_FILTER_AUTO_BANDWIDTH_FALSE")] False = 0,
+    [pbr::OriginalName("TXP_VBW_FILTER_AUTO_BANDWIDTH_TRUE")] True = 1
   }
 
   #endregion

@@ -1,7 +1,7 @@
 #pragma warning disable 0169, 1591, 1587
 #region Designer generated code
 
-using pb = global::Google.Protobuf.Reflection;
+using pbr = global::Google.Protobuf.Reflection;
 namespace NationalInstruments.Grpc.ElroVelRestricted {
   #region Enums
 
@@ -10,9 +10,9 @@ namespace NationalInstruments.Grpc.ElroVelRestricted {
   /// which is 2.
   /// </summary>
   internal enum IQDeleteOnFetch {
-    [pb::OriginalName("IQ_DELETE_ON_FETCH_DEFAULT")] Default = 0,
-    [pb::OriginalName("IQ_DELETE_ON_FETCH_TRUE")] True = 1,
-    [pb::OriginalName("IQ_DELETE_ON_FETCH_FALSE")] False = 2
+    [pbr::OriginalName("IQ_DELETE_ON_FETCH_DEFAULT")] Default = 0,
+    [pbr::OriginalName("IQ_DELETE_ON_FETCH_TRUE")] True = 1,
+    [pbr::OriginalName("IQ_DELETE_ON_FETCH_FALSE")] False = 2
   }
 
   #endregion
