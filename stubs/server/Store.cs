@@ -181,27 +181,27 @@ namespace ServerStandIn
         /// <summary>Answers the RPC <paramref name="rpc"/>: keeps the request's fields, returns a response of type <typeparamref name="TResponse"/>.</summary>
         public TResponse Handle<TResponse>(string rpc, object request) where TResponse : class, new()
         {
-            var q = Plan.Of(request.GetType());
-            var r = Plan.Of(typeof(TResponse));
+            var requestPlan = Plan.Of(request.GetType());
+            var responsePlan = Plan.Of(typeof(TResponse));
             var response = new TResponse();
-            var session = q.Get(request, "Instrument") as GrpcDevice.Session;
+            var session = requestPlan.Get(request, "Instrument") as GrpcDevice.Session;
             lock (_lock)
             {
                 // GetError and GetErrorString also answer without a session (the process-wide last error).
                 if ((rpc == "GetError" || rpc == "GetErrorString") && string.IsNullOrEmpty(session?.Name))
                 {
-                    int code = rpc == "GetError" ? _globalError : (int)ToDouble(q.Get(request, "ErrorCode"));
+                    int code = rpc == "GetError" ? _globalError : (int)ToDouble(requestPlan.Get(request, "ErrorCode"));
                     if (rpc == "GetError")
                     {
-                        r.Write(response, "ErrorCode", Number(code));
+                        responsePlan.Write(response, "ErrorCode", Number(code));
                         _globalError = 0;
                     }
-                    r.Write(response, "ErrorDescription", new Val { S = Describe(code) });
+                    responsePlan.Write(response, "ErrorDescription", new Val { S = Describe(code) });
                     return response;
                 }
                 var s = Find(session);
-                string text(string n) => q.Get(request, n) as string ?? string.Empty;
-                int number(string n) => (int)ToDouble(q.Get(request, n));
+                string text(string n) => requestPlan.Get(request, n) as string ?? string.Empty;
+                int number(string n) => (int)ToDouble(requestPlan.Get(request, n));
                 var answers = new Dictionary<string, Val>(StringComparer.Ordinal);
                 switch (rpc)
                 {
@@ -277,7 +277,7 @@ namespace ServerStandIn
                         {
                             string key = Key(CheckedCanon(s, text("SelectorString")), "#" + number("AttributeId"));
                             if (rpc[0] == 'S')
-                                s.Values[key] = q.Read(request, "AttrVal") ?? new Val();
+                                s.Values[key] = requestPlan.Read(request, "AttrVal") ?? new Val();
                             else if (rpc[0] == 'R')
                                 s.Values.Remove(key);
                             else if (s.Values.TryGetValue(key, out var v))
@@ -285,27 +285,27 @@ namespace ServerStandIn
                             break;
                         }
                         // Any other call: keep the inputs, answer the outputs of the same names.
-                        string c = q.Has("SelectorString") ? CheckedCanon(s, text("SelectorString")) : "-";
-                        foreach (var name in q.Names)
+                        string c = requestPlan.Has("SelectorString") ? CheckedCanon(s, text("SelectorString")) : "-";
+                        foreach (var name in requestPlan.Names)
                             if (name != "Instrument" && name != "SelectorString")
-                                s.Values[Key(c, name)] = q.Read(request, name);
-                        foreach (var name in r.Names)
+                                s.Values[Key(c, name)] = requestPlan.Read(request, name);
+                        foreach (var name in responsePlan.Names)
                             if (s.Values.TryGetValue(Key(c, name), out var v))
                                 answers[name] = v;
                         break;
                 }
-                foreach (var name in r.Names)
+                foreach (var name in responsePlan.Names)
                     if (name != "Status" && name != "ActualArraySize")
-                        r.Write(response, name, answers.TryGetValue(name, out var v) ? v : null);
+                        responsePlan.Write(response, name, answers.TryGetValue(name, out var v) ? v : null);
                 // The actual size is the length of the longest array answered (as the driver reports
                 // it); the response's other arrays are padded with zeros to that length, as the
                 // driver fills the caller's buffers of that size.
-                if (r.Has("ActualArraySize"))
+                if (responsePlan.Has("ActualArraySize"))
                 {
-                    int size = r.Names.Max(n => r.Count(response, n));
-                    r.Write(response, "ActualArraySize", Number(size));
-                    foreach (var name in r.Names)
-                        r.Pad(response, name, size);
+                    int size = responsePlan.Names.Max(n => responsePlan.Count(response, n));
+                    responsePlan.Write(response, "ActualArraySize", Number(size));
+                    foreach (var name in responsePlan.Names)
+                        responsePlan.Pad(response, name, size);
                 }
             }
             return response;
